@@ -6,6 +6,7 @@ L='orientation LandscapeLeft' U='open http://promo.example/racin' M='load CS_Sta
 t taps "$(printf 'click\nzz\nclick\nclose\n' | dotnet run --no-build)" "$L
 $U
 $U
+orientation Portrait
 $M"
 # No close: only landscape until a tap at 58 s, then portrait and the menu.
 t timer "$( (sleep 58; echo click; sleep 8) | dotnet run --no-build)" "$L

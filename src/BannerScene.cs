@@ -24,10 +24,9 @@ public class BannerScene : MonoBehaviour
             yield return new WaitForSeconds(1f);
             totalSec[1]++;
             // The check runs after each one-second wait, so ii == 59 fires once 60 seconds have
-            // passed. Portrait is restored first because the start menu expects it.
+            // passed.
             if (ii == 59)// closes at 60 immediately
             {
-                Screen.orientation = ScreenOrientation.Portrait;
                 CloseBanner();
             }
         }
@@ -41,6 +40,8 @@ public class BannerScene : MonoBehaviour
     //--- UI method ---
     public void CloseBanner()
     {
+        // Portrait is restored first because the start menu expects it.
+        Screen.orientation = ScreenOrientation.Portrait;
         // The scene is loaded by name, so SCENE must match a scene in the build settings.
         SceneManager.LoadScene(SCENE);
     }
